@@ -1,6 +1,6 @@
 using Ninject.Modules;
 using WebSiteAdminTool.Common.Ioc;
-using WebSiteAdminTool.Common.Utils.Constants;
+using ApplicationModes = WebSiteAdminTool.Common.Utils.Constants.ApplicationModes;
 using WebSiteAdminTool.Web.Ioc.Mappings;
 
 namespace WebSiteAdminTool.UI.Ioc
@@ -44,7 +44,7 @@ namespace WebSiteAdminTool.UI.Ioc
             // No current HTTP context, as in a designer or a plain process, is treated as design
             // time; any request context means run time.
             if ( System.Web.HttpContext.Current == null )
-                return ApplicationModes.DesignTime;
+                return ApplicationModes.Design;
 
             return ApplicationModes.RunTime;
         }

@@ -1,0 +1,10 @@
+namespace WebSiteAdminTool.Common.Interfaces
+{
+    public interface IValidatable
+    {
+        /// <summary>
+        /// Checks the object against its business rules.
+        /// </summary>
+        bool Validate();
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebSiteAdminTool.Web.ConfigManager.Interfaces
+{
+    public interface IMembershipConfigManager
+    {
+    }
+}

@@ -1,0 +1,6 @@
+namespace WebSiteAdminTool.Web.DataAccess.Interfaces
+{
+    public interface IMembershipDataAccess
+    {
+    }
+}
