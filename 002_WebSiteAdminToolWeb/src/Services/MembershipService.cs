@@ -54,7 +54,11 @@ namespace WebSiteAdminTool.Web.Services {
                     users = Membership.GetAllUsers().Cast<MembershipUser>().Where<MembershipUser>(u => u.IsOnline).ToArray();
                     break;
                 case Constants.UserSearchCriteria.RoleName:
-                    throw new NotImplementedException();
+                    if (String.IsNullOrWhiteSpace(value))
+                        users = new MembershipUser[0];
+                    else
+                        users = Roles.GetUsersInRole(value).Select(name => Membership.GetUser(name));
+                    break;
                 // Unlisted criteria leave users null, and MembersToUserDTOs then throws on the
                 // null sequence.
                 default:
@@ -123,6 +127,11 @@ namespace WebSiteAdminTool.Web.Services {
 
         public UserData UpdateUser(UserData user) {
             if (user != null && user.Validate()) {
+                MembershipUser member = Membership.GetUser(user.UserName);
+                member.Email = user.Email;
+                member.Comment = user.Comment;
+                member.IsApproved = user.IsApproved;
+                Membership.UpdateUser(member);
             }
 
             return user;
