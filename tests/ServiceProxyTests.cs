@@ -2,6 +2,7 @@ using System;
 using System.ComponentModel;
 using System.Linq;
 using System.ServiceModel;
+using System.Threading;
 using System.Threading.Tasks;
 using WebSiteAdminTool.Host;
 using WebSiteAdminTool.UI.MembershipService;
@@ -15,7 +16,18 @@ namespace WebSiteAdminTool.Tests
     /// </summary>
     public sealed class ServicesFixture : IDisposable
     {
-        private readonly ServiceHost[] _hosts = Program.Open(Program.ConfiguredPort);
+        private ServiceHost[] _hosts;
+
+        /// <summary>
+        /// Mono's WCF leaves an ambient transaction scope on the thread that opens a host, and
+        /// completes it when the host closes; a thread of its own keeps it from the tests' threads.
+        /// </summary>
+        public ServicesFixture()
+        {
+            Thread opener = new Thread(() => _hosts = Program.Open(Program.ConfiguredPort));
+            opener.Start();
+            opener.Join();
+        }
 
         public void Dispose()
         {
