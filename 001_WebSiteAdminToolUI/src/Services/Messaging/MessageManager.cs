@@ -9,6 +9,10 @@ namespace WebSiteAdminTool.UI.Services.Messaging
     /// </summary>
     public static class MessageManager
     {
+        /// <summary>
+        /// Sender and target travel inside the message itself (MessageBase), so only the message
+        /// and the token reach the messenger.
+        /// </summary>
         public static void SendMessage<T>(T message, object token = null)
             where T : MessageBase
         {
@@ -16,10 +20,20 @@ namespace WebSiteAdminTool.UI.Services.Messaging
             Messenger.Default.Send(message, token);
         }
 
+        /// <summary>
+        /// With a token, the listener receives only the messages sent with an equal token; a null
+        /// token registers it without one.
+        /// </summary>
+        public static void RegisterListener<T>(object recipient, object token, System.Action<T> action)
+            where T : MessageBase
+        {
+            Messenger.Default.Register<T>(recipient, token, action);
+        }
+
         public static void RegisterListener<T>(object recipient, Action<T> action)
             where T : MessageBase
         {
-            Messenger.Default.Register(recipient, action);
+            RegisterListener<T>(recipient, null, action);
         }
 
 

@@ -1,4 +1,5 @@
 using WebSiteAdminTool.UI.ViewModels.Base;
+using WebSiteAdminTool.UI.Utils;
 
 using WebSiteAdminTool.UI.RolesService;
 
@@ -82,13 +83,13 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Roles
 
         private void client_CreateRoleCompleted(object sender, CreateRoleCompletedEventArgs e)
         {
-            // SaveCompleted checks e.Error before the result is used.
-            this.SaveCompleted<RoleData>(e, e.Result);
+            // e.Result throws after a failed call, so it is read only after a successful one.
+            this.SaveCompleted<RoleData>(e, e.IsServiceCallSuccessfull() ? e.Result : null);
         }
 
         private void client_UpdateRoleCompleted(object sender, UpdateRoleCompletedEventArgs e)
         {
-            this.SaveCompleted<RoleData>(e, e.Result);
+            this.SaveCompleted<RoleData>(e, e.IsServiceCallSuccessfull() ? e.Result : null);
         }
 
         #endregion Methods

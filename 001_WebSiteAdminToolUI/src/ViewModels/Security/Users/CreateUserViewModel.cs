@@ -3,7 +3,7 @@ using WebSiteAdminTool.UI.MembershipService;
 using WebSiteAdminTool.UI.Utils;
 using WebSiteAdminTool.UI.Utils.Commands;
 using System.Windows;
-using WebSiteAdminTool.UI.Ioc.Factory;
+using WebSiteAdminTool.UI.Ioc;
 using WebSiteAdminTool.UI.ViewModels.Base;
 
 namespace WebSiteAdminTool.UI.ViewModels.Security.Users
@@ -161,7 +161,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
 
         void client_CreateUserCompleted(object sender, CreateUserCompletedEventArgs e)
         {
-            this.SaveCompleted(e, e.Result);
+            this.SaveCompleted(e, e.IsServiceCallSuccessfull() ? e.Result : null);
         }
 
         /// <summary>
@@ -183,7 +183,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
             {
                 // The generated value is shown only in this message box, so the admin can pass it
                 // on to the user.
-                ServiceLocator.MessageBoxService.Show(
+                Factory.ServiceLocator.MessageBoxService.Show(
                     String.Format(
                         "The generated password is: {0}\nPlease provide it to user after the changes are saved.",
                         e.Result

@@ -40,9 +40,9 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
 
         private void client_UpdateUserCompleted(object sender, UpdateUserCompletedEventArgs e)
         {
-            // e.Result is passed as the saved entity; SaveCompleted checks for failure before it
-            // uses it.
-            SaveCompleted(e, e.Result);
+            // e.Result is passed as the saved entity. It throws after a failed call, so it is read
+            // only after a successful one, and SaveCompleted reports the failure.
+            SaveCompleted(e, e.IsServiceCallSuccessfull() ? e.Result : null);
         }
     }
 }

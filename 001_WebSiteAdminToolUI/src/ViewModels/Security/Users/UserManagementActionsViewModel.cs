@@ -99,8 +99,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
 
         #region Init
         /// <summary>
-        /// Runs from the base constructor through InitViewModel, before this type's own constructor
-        /// body.
+        /// Runs from the constructor through InitViewModel, before the listeners are registered.
         /// </summary>
         protected override void InitializeCommands()
         {

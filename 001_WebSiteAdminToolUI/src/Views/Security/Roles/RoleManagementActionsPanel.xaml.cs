@@ -1,4 +1,4 @@
-using WebSiteAdminTool.UI.Ioc.Factory;
+using WebSiteAdminTool.UI.Ioc;
 using WebSiteAdminTool.UI.Services.ModalDialogs;
 using WebSiteAdminTool.UI.ViewModels.Security.Roles;
 using WebSiteAdminTool.UI.Views.Base;
