@@ -63,6 +63,7 @@ namespace WebSiteAdminTool.Tests
 
             Assert.True(_service.ValidateUser(user.UserName, newPassword));
             Assert.False(_service.ValidateUser(user.UserName, Password));
+            Assert.Null(_service.ResetPassword(Guid.NewGuid()));
         }
 
         [Fact]
