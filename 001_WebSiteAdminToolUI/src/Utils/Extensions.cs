@@ -3,6 +3,7 @@ using System.Collections.Generic;
 using System;
 using System.Linq;
 using System.Reflection;
+using WebSiteAdminTool.Common.Interfaces;
 
 namespace WebSiteAdminTool.UI.Utils
 {
@@ -44,6 +45,23 @@ namespace WebSiteAdminTool.UI.Utils
         {
             // A cancelled call counts as failed even when no error was set.
             return (!e.Cancelled && null == e.Error);
+        }
+
+        /// <summary>
+        /// The index of the item whose Id equals the given item's, or -1: items are matched by Id,
+        /// not by reference.
+        /// </summary>
+        public static int IndexOfId<T>(this IList<T> items, T item) where T : IIdentifiable
+        {
+            if (null != item && null != item.Id)
+            {
+                for (int index = 0; index < items.Count; index++)
+                {
+                    if (item.Id.Equals(items[index].Id))
+                        return index;
+                }
+            }
+            return -1;
         }
     }
 }

@@ -107,7 +107,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Roles
         /// </summary>
         private void ReplaceRole(RoleData role)
         {
-            int index = IndexOf(role);
+            int index = Roles.IndexOfId(role);
             if (index >= 0)
             {
                 bool wasSelected = (Roles[index] == SelectedRole);
@@ -121,7 +121,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Roles
 
         private void RemoveRole(RoleData role)
         {
-            int index = IndexOf(role);
+            int index = Roles.IndexOfId(role);
             if (index >= 0)
             {
                 bool wasSelected = (Roles[index] == SelectedRole);
@@ -131,22 +131,6 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Roles
                     SelectedRole = null;
                 }
             }
-        }
-
-        /// <summary>
-        /// Roles are matched by RoleId, not by reference.
-        /// </summary>
-        private int IndexOf(RoleData role)
-        {
-            if (null != role)
-            {
-                for (int index = 0; index < Roles.Count; index++)
-                {
-                    if (role.RoleId == Roles[index].RoleId)
-                        return index;
-                }
-            }
-            return -1;
         }
 
         #endregion Methods

@@ -125,7 +125,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
         /// </summary>
         private void ReplaceUser(UserData user)
         {
-            int index = IndexOf(user);
+            int index = Users.IndexOfId(user);
             if (index >= 0)
             {
                 bool wasSelected = (Users[index] == SelectedUser);
@@ -139,7 +139,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
 
         private void RemoveUser(UserData user)
         {
-            int index = IndexOf(user);
+            int index = Users.IndexOfId(user);
             if (index >= 0)
             {
                 bool wasSelected = (Users[index] == SelectedUser);
@@ -149,22 +149,6 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
                     SelectedUser = null;
                 }
             }
-        }
-
-        /// <summary>
-        /// Users are matched by Id (the provider's user key), not by reference.
-        /// </summary>
-        private int IndexOf(UserData user)
-        {
-            if (null != user && null != user.Id)
-            {
-                for (int index = 0; index < Users.Count; index++)
-                {
-                    if (user.Id.Equals(Users[index].Id))
-                        return index;
-                }
-            }
-            return -1;
         }
 
         #endregion Methods
