@@ -167,10 +167,9 @@ namespace WebSiteAdminTool.Stubs.MemoryStore
                 bool matched = false;
                 foreach (object r in right)
                 {
-                    Dictionary<string, object> row = new Dictionary<string, object> { { j.Left.VariableName, l }, { j.Right.VariableName, r } };
                     if (Bound(j.Left.VariableName, l, () => Bound(j.Right.VariableName, r, () => IsTrue(Evaluate(j.JoinCondition)))))
                     {
-                        result.Add(row);
+                        result.Add(new Dictionary<string, object> { { j.Left.VariableName, l }, { j.Right.VariableName, r } });
                         matched = true;
                     }
                 }
