@@ -1,6 +1,7 @@
 using System;
 using System.ComponentModel;
 using System.Linq;
+using System.Net;
 using System.ServiceModel;
 using System.Threading;
 using System.Threading.Tasks;
@@ -77,6 +78,14 @@ namespace WebSiteAdminTool.Tests
                 () => client.CreateRoleAsync(new RoleData { RoleName = " " }));
 
             Assert.Contains("The given role instance is not properly instantiated.", e.Error.Message);
+        }
+
+        [Fact]
+        public void TheClientsCrossDomainPolicyIsServedBesideTheServices()
+        {
+            string policy = new WebClient().DownloadString("http://localhost:" + Program.ConfiguredPort + "/clientaccesspolicy.xml");
+
+            Assert.Contains("<allow-from http-request-headers=\"SOAPAction, Content-Type\">", policy);
         }
 
         private static T Call<T>(Action<EventHandler<T>> subscribe, Action start) where T : AsyncCompletedEventArgs

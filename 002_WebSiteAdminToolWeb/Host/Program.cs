@@ -1,5 +1,7 @@
 using System;
 using System.Configuration;
+using System.IO;
+using System.Net;
 using System.ServiceModel;
 using System.Threading;
 using WebSiteAdminTool.Web.Services;
@@ -9,7 +11,8 @@ namespace WebSiteAdminTool.Host
     /// <summary>
     /// Opens MembershipService and RolesService at http://localhost:&lt;port&gt;/MembershipService.svc
     /// and /RolesService.svc, the addresses the client calls, and serves them until stopped. The
-    /// port is the ServicePort setting, or the first argument.
+    /// port is the ServicePort setting, or the first argument. The client's cross-domain policy is
+    /// served at http://localhost:&lt;port&gt;/clientaccesspolicy.xml for as long as the services are.
     /// </summary>
     public static class Program
     {
@@ -38,7 +41,34 @@ namespace WebSiteAdminTool.Host
             };
             foreach (ServiceHost host in hosts)
                 host.Open();
+
+            // Mono's listener refuses a localhost prefix on the port the services hold.
+            HttpListener policy = new HttpListener();
+            policy.Prefixes.Add("http://+:" + port + "/clientaccesspolicy.xml/");
+            policy.Start();
+            hosts[0].Closed += (sender, e) => policy.Close();
+            ServePolicy(policy, File.ReadAllBytes(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "clientaccesspolicy.xml")));
             return hosts;
+        }
+
+        private static void ServePolicy(HttpListener listener, byte[] policy)
+        {
+            listener.BeginGetContext(result =>
+            {
+                HttpListenerContext context;
+                try
+                {
+                    context = listener.EndGetContext(result);
+                }
+                catch (Exception e) when (e is HttpListenerException || e is ObjectDisposedException)
+                {
+                    return; // closed with the services
+                }
+                ServePolicy(listener, policy);
+                context.Response.ContentType = "text/xml";
+                context.Response.OutputStream.Write(policy, 0, policy.Length);
+                context.Response.Close();
+            }, null);
         }
     }
 }

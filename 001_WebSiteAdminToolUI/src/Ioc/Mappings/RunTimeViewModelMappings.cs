@@ -9,9 +9,10 @@ namespace WebSiteAdminTool.UI.Ioc.Mappings
     public class RunTimeViewModelMappings : NinjectModule
     {
         /// <summary>
-        /// The shell, the two lists and the users filter are singletons, so every page and view
-        /// model that asks for them shares one instance. Actions panels and dialogs get a new view
-        /// model on each request.
+        /// The shell, the two lists, their actions panels and the users filter are singletons, so
+        /// every page and view model that asks for them shares one instance and an actions panel
+        /// keeps the list's selection when its page is shown again. Dialogs get a new view model on
+        /// each request.
         /// </summary>
         public override void Load()
         {
@@ -22,8 +23,8 @@ namespace WebSiteAdminTool.UI.Ioc.Mappings
             this.Bind<RoleManagementViewModel>().ToSelf().InSingletonScope();
 
             //bind actions panels' view models
-            this.Bind<UserManagementActionsViewModel>().ToSelf();
-            this.Bind<RoleManagementActionsViewModel>().ToSelf();
+            this.Bind<UserManagementActionsViewModel>().ToSelf().InSingletonScope();
+            this.Bind<RoleManagementActionsViewModel>().ToSelf().InSingletonScope();
 
             //bind our modal dialogs' view models
             this.Bind<CreateUserViewModel>().ToSelf();
