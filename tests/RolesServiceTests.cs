@@ -49,6 +49,8 @@ namespace WebSiteAdminTool.Tests
 
             Assert.Null(_service.GetRoles().SingleOrDefault(r => r.RoleName == oldName));
             Assert.Equal("Changed", Find(role.RoleName).Description);
+            Assert.True(Roles.RoleExists(role.RoleName));
+            Assert.False(Roles.RoleExists(oldName));
         }
 
         [Fact]

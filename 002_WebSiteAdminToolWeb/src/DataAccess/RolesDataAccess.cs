@@ -43,6 +43,7 @@ namespace WebSiteAdminTool.Web.DataAccess
                 if (null != role)
                 {
                     role.RoleName = roleName;
+                    role.LoweredRoleName = roleName.ToLowerInvariant();
                     role.Description = description;
                 }
 
