@@ -72,8 +72,9 @@ namespace WebSiteAdminTool.UI.ViewModels
 
         public void NavigateTo(Uri pageUrl)
         {
-            // Always appends, even after going back, so earlier entries stay in the list. Going
-            // back then forward to page X leaves [Home, A, X] selected at index 2.
+            // Entries after the current page are dropped first, as after going back: going back
+            // from A to Home then to page X leaves [Home, X] selected at index 1.
+            this._navigationHistory.RemoveRange(this._selectedUriIndex + 1, this._navigationHistory.Count - this._selectedUriIndex - 1);
             this._navigationHistory.Add(pageUrl);
             this._selectedUriIndex = this._navigationHistory.Count - 1;
             RaisePropertyChanged("SelectedPage");

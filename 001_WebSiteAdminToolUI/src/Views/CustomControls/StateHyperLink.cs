@@ -21,13 +21,15 @@ namespace WebSiteAdminTool.UI.Views.CustomControls
 
 
         /// <summary>
-        /// Starts as Default until set otherwise.
+        /// Starts as Default until set otherwise; each change moves the link to the visual state of
+        /// the same name.
         /// </summary>
         public static readonly DependencyProperty CurrentStateProperty = DependencyProperty.Register(
                             "CurrentState",
                             typeof(HyperLinkStates),
                             typeof(StateHyperLink),
-                            new PropertyMetadata(HyperLinkStates.Default));
+                            new PropertyMetadata(HyperLinkStates.Default,
+                                (d, e) => VisualStateManager.GoToState((Control)d, e.NewValue.ToString(), true)));
 
         /// <summary>
         /// Gets or sets the state
