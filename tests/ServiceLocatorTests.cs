@@ -1,4 +1,4 @@
-using WebSiteAdminTool.UI.Ioc;
+using WebSiteAdminTool.Web.Ioc;
 using WebSiteAdminTool.Web.DataAccess;
 using Xunit;
 

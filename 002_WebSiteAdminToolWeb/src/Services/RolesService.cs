@@ -5,7 +5,7 @@ using WebSiteAdminTool.Web.Services.Base;
 using WebSiteAdminTool.Web.Services.Contracts;
 using System.Web.Security;
 using WebSiteAdminTool.Web.DataAccess.Interfaces;
-using WebSiteAdminTool.UI.Ioc;
+using WebSiteAdminTool.Web.Ioc;
 using WebSiteAdminTool.Web.Services.DTOs;
 using WebSiteAdminTool.Web.ConfigManager.Interfaces;
 using Ninject;

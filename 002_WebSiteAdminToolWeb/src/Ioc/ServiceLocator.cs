@@ -3,7 +3,7 @@ using WebSiteAdminTool.Common.Ioc;
 using ApplicationModes = WebSiteAdminTool.Common.Utils.Constants.ApplicationModes;
 using WebSiteAdminTool.Web.Ioc.Mappings;
 
-namespace WebSiteAdminTool.UI.Ioc
+namespace WebSiteAdminTool.Web.Ioc
 {
     /// <summary>
     /// Test-time bindings are only chosen if the base class is given that mode, which this
