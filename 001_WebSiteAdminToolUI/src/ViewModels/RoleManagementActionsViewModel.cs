@@ -34,7 +34,7 @@ namespace WebSiteAdminTool.UI.ViewModels
                                                         true);
 
 
-            // Edit, remove and add/remove users start disabled; the CurentRole setter turns them
+            // Edit, remove and add/remove users start disabled; the CurrentRole setter turns them
             // on once a role is selected.
             _editRoleCommand = new ActionLinkClickedCommand(
                                                         EditRole,
@@ -58,7 +58,7 @@ namespace WebSiteAdminTool.UI.ViewModels
             //keep track of the selected role
             MessageManager.RegisterListener<SelectedItemChangedMessage<RoleData>>(
                                             this,
-                                            message => CurentRole = message.Content);
+                                            message => CurrentRole = message.Content);
             base.RegisterListeners();
 
         }
@@ -68,7 +68,7 @@ namespace WebSiteAdminTool.UI.ViewModels
         /// <summary>
         /// The setter keeps three commands in step: they are enabled exactly when a role is held.
         /// </summary>
-        private RoleData CurentRole
+        private RoleData CurrentRole
         {
             get { return _currentRole; }
             set
@@ -139,21 +139,21 @@ namespace WebSiteAdminTool.UI.ViewModels
         {
             // Passing null here would open the create dialog, so nothing happens without a
             // selected role.
-            if(null != CurentRole)
-            SecurityUiHelpers.ManageRoleDialog(CurentRole);
+            if(null != CurrentRole)
+            SecurityUiHelpers.ManageRoleDialog(CurrentRole);
         }
         private void RemoveRole(object data)
         {
             // This handler has no null check; it relies on the command being enabled only while a
             // role is selected.
-            SecurityUiHelpers.RemoveRole(CurentRole);
+            SecurityUiHelpers.RemoveRole(CurrentRole);
         }
     
         private void AddRemoveUsers(object data)
         {
             // This handler has no null check either; it relies on the same enabled state as
             // remove.
-            SecurityUiHelpers.ManageRoleUsers(CurentRole);
+            SecurityUiHelpers.ManageRoleUsers(CurrentRole);
         }
 
        

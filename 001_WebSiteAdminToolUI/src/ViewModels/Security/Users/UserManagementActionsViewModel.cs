@@ -31,7 +31,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
         /// the per-user commands.
         /// </summary>
         private UserData _currentUser = null;
-        private UserData CurentUser 
+        private UserData CurrentUser 
         { 
             get { return _currentUser; } 
             set 
@@ -118,7 +118,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
             // The lambda keeps this instance registered with the messenger for as long as the
             // messenger holds it.
             MessageManager.RegisterListener<SelectedItemChangedMessage<UserData>>(this, 
-                (message) => CurentUser = message.Content);
+                (message) => CurrentUser = message.Content);
        
             base.RegisterListeners();
         }
@@ -155,26 +155,26 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
 
         private void EditUser(object data)
         {
-            if (null != CurentUser)
+            if (null != CurrentUser)
             {
-                SecurityUiHelpers.EditUserDialog(CurentUser);
+                SecurityUiHelpers.EditUserDialog(CurrentUser);
             }
         }
 
         private void RemoveUser(object data)
         {
-            SecurityUiHelpers.RemoveUser(CurentUser);
+            SecurityUiHelpers.RemoveUser(CurrentUser);
         }
 
         private void ResetPassword(object data)
         {
-            if (null != CurentUser)
+            if (null != CurrentUser)
             {
                 MembershipServiceClient client = new MembershipServiceClient();
                 client.ResetPasswordCompleted += new EventHandler<ResetPasswordCompletedEventArgs>(client_ResetPasswordCompleted);
                 // Sends the selected user's Id; the reply arrives on
                 // client_ResetPasswordCompleted.
-                client.ResetPasswordAsync(CurentUser.Id);
+                client.ResetPasswordAsync(CurrentUser.Id);
             }
         }
 
