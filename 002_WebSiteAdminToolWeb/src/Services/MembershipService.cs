@@ -88,8 +88,7 @@ namespace WebSiteAdminTool.Web.Services {
             if (Membership.EnablePasswordReset) {
                 var user = Membership.GetUser(userId);
                 if (null != user) {
-                    var newPassword = user.ResetPassword();
-                    return newPassword;
+                    return user.ResetPassword();
                 }
             }
 
@@ -152,8 +151,7 @@ namespace WebSiteAdminTool.Web.Services {
 
         private string[] GetUserRoles(string userName) {
             // Null, not an empty array, when role management is off.
-            string[] roles = IsRoleManagementEnabled ? Roles.GetRolesForUser(userName) : null;
-            return roles;
+            return IsRoleManagementEnabled ? Roles.GetRolesForUser(userName) : null;
         }
 
         #endregion

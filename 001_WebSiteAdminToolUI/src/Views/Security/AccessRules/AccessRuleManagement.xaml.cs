@@ -24,9 +24,7 @@ namespace WebSiteAdminTool.UI.Views.Security.AccessRules
         /// </summary>
         public override BaseUserControl GetActionsPanel()
         {
-            AccessRuleManagementActions actionsPanel = new AccessRuleManagementActions();
-
-            return actionsPanel;
+            return new AccessRuleManagementActions();
         }
     }
 }

@@ -24,9 +24,7 @@ namespace WebSiteAdminTool.UI.Views.Security.Profiles
         /// </summary>
         public override BaseUserControl GetActionsPanel()
         {
-            UserProfileManagementActions actionsPanel = new UserProfileManagementActions();
-
-            return actionsPanel;
+            return new UserProfileManagementActions();
         }
     }
 }

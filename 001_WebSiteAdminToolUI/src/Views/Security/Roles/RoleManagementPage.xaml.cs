@@ -28,9 +28,7 @@ namespace WebSiteAdminTool.UI.Views.Security.Roles
         /// </summary>
         public override BaseUserControl GetActionsPanel()
         {
-            RoleManagementActionsPanel panel = new RoleManagementActionsPanel();
-
-            return panel;
+            return new RoleManagementActionsPanel();
         }
     }
 }

@@ -25,9 +25,7 @@ namespace WebSiteAdminTool.UI.Views.Security.Users
         /// </summary>
         public override BaseUserControl GetActionsPanel()
         {
-            UserManagementActionsPanel panel = new UserManagementActionsPanel();
-
-            return panel;
+            return new UserManagementActionsPanel();
         }
     }
 }
