@@ -155,7 +155,7 @@ namespace WebSiteAdminTool.UI.ViewModels.Security.Users
         private void CreateUser(MembershipServiceClient client)
         {
             client.CreateUserCompleted += client_CreateUserCompleted;
-            // Only Password is sent; ConfirmedPassword is not. The null is the async user state.
+            // Only Password is sent; ConfirmedPassword is not. The null is the password answer.
             client.CreateUserAsync(User, Password, null);
         }
 
