@@ -8,8 +8,8 @@ namespace WebSiteAdminTool.UI.Views.CustomControls
     /// <summary>
     /// These state names match the HyperLinkStates member names; rename both together.
     /// </summary>
-    [TemplateVisualState(Name = "Default", GroupName = "WatermarkStates")]
-    [TemplateVisualState(Name = "Selected", GroupName = "WatermarkStates")]
+    [TemplateVisualState(Name = "Default", GroupName = "HyperLinkStates")]
+    [TemplateVisualState(Name = "Selected", GroupName = "HyperLinkStates")]
     public class StateHyperLink : HyperlinkButton
     {
         public StateHyperLink()
